@@ -19,11 +19,11 @@ namespace datepicker_sample
     {
       InitializeComponent();
 
-      var items = new List<datepicker_sample.Item>();
-      items.Add( new datepicker_sample.Item() { SomeDate = DateTime.Now } );
+      var items = new List<Item>();
+      items.Add( new Item() { SomeDate = DateTime.Now } );
       // DateTime.Now is read again here, so the gap from the first record is one day plus a few
       // ticks.
-      items.Add( new datepicker_sample.Item() { SomeDate = DateTime.Now + TimeSpan.FromDays( 1 ) } );
+      items.Add( new Item() { SomeDate = DateTime.Now + TimeSpan.FromDays( 1 ) } );
       this.RadGridView1.ItemsSource = items;
     }
   }
